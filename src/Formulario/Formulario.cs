@@ -489,9 +489,9 @@ namespace Formulario
                // Paso 2: Añadir el IVA del asiento al libro de IVA
                string clave = "Cliente";
                string opcionalIva = null;
-               // Uses the enum values "nada" for the payment method and "clave_i" for the
+               // Uses N_No_se_CobraPaga for the payment method and A_Criterio_de_caja for the
                // operation key. The invoice number string ties this record to the invoice.
-               this.EmpresaCN.AñadirIvaCriterioCaja( clave, FacturaNum, importeCliente, NSOLE74.MedioPago.nada, docHaber, true, NSOLE74.ClavesOperacion.clave_i, null, ref opcionalIva);
+               this.EmpresaCN.AñadirIvaCriterioCaja( clave, FacturaNum, importeCliente, NSOLE74.MedioPago.N_No_se_CobraPaga, docHaber, true, NSOLE74.ClavesOperacion.A_Criterio_de_caja, null, ref opcionalIva);
 
                 // Cerrar la conexión con ContaNet
                 this.EmpresaCN.CerrarEmpresa();
@@ -764,9 +764,9 @@ namespace Formulario
                     documento,
                     importe,
                     cuentaCaja,
-                    NSOLE74.ClavesOperacion.clave_i,
+                    NSOLE74.ClavesOperacion.A_Criterio_de_caja,
                     fechaCobro,
-                    NSOLE74.MedioPago.nada,
+                    NSOLE74.MedioPago.N_No_se_CobraPaga,
                     documentoValor,
                     ref tipoCambio,
                     ref coeficiente,
@@ -838,9 +838,9 @@ namespace Formulario
                     documento,                         // Número de la factura
                     importe,                          // Importe de la factura
                     cuentaCaja,                       // Cuenta para el apunte de IVA
-                    NSOLE74.ClavesOperacion.clave_i,   // Clave de operación
+                    NSOLE74.ClavesOperacion.A_Criterio_de_caja,   // Clave de operación
                     fechaCobro,                       // Fecha de Cobro
-                    NSOLE74.MedioPago.nada,            // Medio de Pago
+                    NSOLE74.MedioPago.N_No_se_CobraPaga,            // Medio de Pago
                     documentoValor,                   // Documento de valor o remesa
                     ref tipoCambio,
                     ref coeficiente,
