@@ -162,11 +162,12 @@ namespace NSOLE74
 
 		void Grabar(Asiento asiento, string fecha, string numero)
 		{
+			var asientos = Abierta.Asientos;
 			asiento.Fecha = fecha;
-			asiento.Numero = numero != "" ? numero : (++Abierta.ContadorAsientos).ToString("000000");
+			asiento.Numero = numero != "" ? numero : (++empresa.ContadorAsientos).ToString("000000");
 			asiento.Cartera.ForEach(c => c.Asiento = asiento.Numero);
-			empresa.Asientos.RemoveAll(a => a.Fecha == asiento.Fecha && a.Numero == asiento.Numero);
-			empresa.Asientos.Add(asiento);
+			asientos.RemoveAll(a => a.Fecha == asiento.Fecha && a.Numero == asiento.Numero);
+			asientos.Add(asiento);
 			Guardar();
 		}
 
