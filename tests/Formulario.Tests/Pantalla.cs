@@ -11,17 +11,18 @@ using System.Xml.Linq;
 namespace Pruebas
 {
     /// <summary>
-    /// Cada prueba trabaja en una carpeta de empresas nueva, con el formulario a la vista como lo
-    /// abre Program.Main.
+    /// Cada prueba empieza con la carpeta de empresas vacía (la de NSOLE74_CARPETA, que pone
+    /// pruebas.runsettings) y con el formulario a la vista como lo abre Program.Main.
     /// </summary>
     public abstract class Pantalla : IDisposable
     {
-        protected readonly string carpeta = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        protected readonly string carpeta = Environment.GetEnvironmentVariable("NSOLE74_CARPETA");
         protected readonly Formulario.Formulario formulario;
 
         protected Pantalla()
         {
-            Environment.SetEnvironmentVariable("NSOLE74_CARPETA", carpeta);
+            if (Directory.Exists(carpeta))
+                Directory.Delete(carpeta, true);
             formulario = new Formulario.Formulario();
             formulario.Show();
         }
@@ -29,8 +30,6 @@ namespace Pruebas
         public void Dispose()
         {
             formulario.Dispose();
-            if (Directory.Exists(carpeta))
-                Directory.Delete(carpeta, true);
         }
 
         /// <summary>
