@@ -127,8 +127,9 @@ namespace NSOLE74
 
 		public object AñadirIVA(string CuentaClienteProveedor, string CuentaIVA, string Factura, string FechaFactura, string TipoIva, ref string SRTC, double Base, double TOTAL, ref string Prorata, ref string titulo, ref string NIf, ref string NumeroOrden, ref string CLAVEOPERACION, ref string Referencia, ref string Seriefacturas, ref float PorcRetencion, ref string RegimenEspecial, ref string CodigoSII, ref string DescripcionSII, ref string Id_SII, ref string Factura60Caracteres, ref string NoFacturaRectificativa_DUA, ref string PeriodoPresentacion)
 		{
+			_ = Abierta;
 			if (NumeroOrden == "")
-				NumeroOrden = (Abierta.Asientos.Sum(a => a.Iva.Count) + nuevo.Iva.Count + 1).ToString();
+				NumeroOrden = (LibroIva.Count() + nuevo.Iva.Count + 1).ToString();
 			nuevo.Iva.Add(new IVAClass
 			{
 				NumeroOrden = NumeroOrden,
@@ -226,10 +227,12 @@ namespace NSOLE74
 		public DatosClass DATOS(object Index) => Elemento(datos, Index);
 		public TipoIvaClass TIPOSIVA(object Index) => Elemento(Abierta.TiposIva, Index);
 
+		IEnumerable<IVAClass> LibroIva => Abierta.Asientos.SelectMany(a => a.Iva);
+
 		public int ExisteIva(ref string Referencia)
 		{
 			string referencia = Referencia;
-			return Abierta.Asientos.SelectMany(a => a.Iva).ToList().FindIndex(l => l.Referencia == referencia) + 1;
+			return LibroIva.ToList().FindIndex(l => l.Referencia == referencia) + 1;
 		}
 
 		// ---- Búsquedas en el diario
@@ -254,7 +257,7 @@ namespace NSOLE74
 		public bool EsCriterioCaja(string Cuenta) => Abierta.CriterioCaja || empresa.Datos.Exists(d => d.Cuenta == Cuenta && d.CriterioCaja);
 
 		IVAClass Factura(string cuenta, string factura) =>
-			Abierta.Asientos.SelectMany(a => a.Iva).FirstOrDefault(l => l.Cuenta == cuenta && l.Factura == factura)
+			LibroIva.FirstOrDefault(l => l.Cuenta == cuenta && l.Factura == factura)
 			?? throw new COMException("No existe la factura " + factura + " de la cuenta " + cuenta);
 
 		// El cobro va al Debe de la cuenta de caja y al Haber del cliente; el pago, al revés.
