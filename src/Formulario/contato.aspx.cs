@@ -30,9 +30,9 @@ namespace Formulario
                 string mensagem = "Nome: " + Nome.Text + "\nAssunto: " + Assunto.SelectedValue + "\nE-mail: " + Email.Text + "\nMensagem: " + Mensagem.Text;
                 MailMessage email = new MailMessage(de, para, assunto, mensagem);
                 // With no arguments, the host and credentials come from the application's mail
-                // settings in configuration.
-                SmtpClient cliente = new SmtpClient();
-                cliente.Send(email);
+                // settings in configuration. Disposing the client closes its connection.
+                using (SmtpClient cliente = new SmtpClient())
+                    cliente.Send(email);
 
                 Page.ClientScript.RegisterStartupScript(this.GetType(), "OK", "<script type=text/javascript>alert('Mensagem enviada com sucesso!');this.close();</script>");
             }
