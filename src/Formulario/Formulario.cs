@@ -151,6 +151,10 @@ namespace Formulario
                 string cajaPesetas = "";
                 string cajaConcepto = "";
 
+                // Establecer la fecha del asiento; sin número, GrabarAsiento toma el siguiente del contador
+                this.EmpresaCN.Fecha = fecha;
+                this.EmpresaCN.Número = "";
+
                 // Paso 1: Añadir el apunte en el diario
                 this.EmpresaCN.AñadirApunte(
                     cuenta,
@@ -416,6 +420,10 @@ namespace Formulario
             string C = "";
             string T = "";
 
+            // Establecer la fecha del asiento; sin número, GrabarAsiento toma el siguiente del contador
+            this.EmpresaCN.Fecha = fecha_iva;
+            this.EmpresaCN.Número = "";
+
             // Añadir el apunte en el diario
             this.EmpresaCN.AñadirApunte(cuenta, descripcion, sentido, importe1, baseDeApunte, ref opcional, ref base_r, ref EsPortafolio, ref C, ref T);
 
@@ -483,6 +491,9 @@ namespace Formulario
                 string cajaPesetas = "";
                 string cajaConcepto = "";
 
+                // Sin número, GrabarAsiento toma el siguiente del contador
+                this.EmpresaCN.Número = "";
+
                 // Añadir un apunte en el diario
                 this.EmpresaCN.AñadirApunte(cuentaCliente, docHaber, sentidoCliente, importeCliente, docCliente, ref opcional, ref baseApunte, ref cajaEuros, ref cajaPesetas, ref cajaConcepto);
 
@@ -492,6 +503,9 @@ namespace Formulario
                // Uses N_No_se_CobraPaga for the payment method and A_Criterio_de_caja for the
                // operation key. The invoice number string ties this record to the invoice.
                this.EmpresaCN.AñadirIvaCriterioCaja( clave, FacturaNum, importeCliente, NSOLE74.MedioPago.N_No_se_CobraPaga, docHaber, true, NSOLE74.ClavesOperacion.A_Criterio_de_caja, null, ref opcionalIva);
+
+                // Grabar el asiento con su IVA
+                this.EmpresaCN.GrabarAsiento();
 
                 // Cerrar la conexión con ContaNet
                 this.EmpresaCN.CerrarEmpresa();
@@ -564,6 +578,10 @@ namespace Formulario
             string fecha = "02/01/24";
             string numeroAsiento = "000002"; // Número del asiento, rellenado con ceros
 
+            // Establecer los valores de fecha y número de asiento
+            this.EmpresaCN.Fecha = fecha;
+            this.EmpresaCN.Número = numeroAsiento;
+
             // Leer el asiento
 
 
@@ -572,7 +590,7 @@ namespace Formulario
             MessageBox.Show("Con esta función podremos analizar diversas propiedades de los IVA/IGIC asociados a un apunte/asiento según los valores de EmpresaCN.fecha/EmpresaCN.número y usando el método de leer asiento.");
 
             // Asumiendo que el asiento tiene varios IVA/IGIC
-            for (int i = 1; i <= this.EmpresaCN.ContadorApuntes; i++)
+            for (int i = 1; i <= this.EmpresaCN.ContadorIva; i++)
             {
                 // Acceder a cada propiedad del IVA/IGIC
                 var ivaClass = this.EmpresaCN.iva(i);
@@ -599,7 +617,10 @@ namespace Formulario
 
             // When this is 0 or negative, the else branch reports that no VAT types were found and
             // the loop is skipped.
-            int contadorTiposIVA = this.EmpresaCN.ContadorIva;
+            // No hay contador de tipos de IVA: se cuentan hasta el primer índice que no tiene tipo.
+            int contadorTiposIVA = 0;
+            while (this.EmpresaCN.TIPOSIVA(contadorTiposIVA + 1) != null)
+                contadorTiposIVA++;
 
             // Verificamos que haya tipos de IVA disponibles
             if (contadorTiposIVA > 0)
@@ -875,6 +896,7 @@ namespace Formulario
             // Empresa() returns the path and name of the active company, as the following message
             // explains.
             MessageBox.Show(this.EmpresaCN.Empresa());
+            this.EmpresaCN.CerrarEmpresa();
             MessageBox.Show("Mediante esta función sabremos la ruta y el nombre de la empresa activa.");
 
         }
@@ -1022,6 +1044,7 @@ namespace Formulario
             this.EmpresaCN.AbrirEmpresa("", "");
 
             this.EmpresaCN.LeerAnteriorAsiento();
+            this.EmpresaCN.CerrarEmpresa();
             MessageBox.Show("Este comando permite leer el asiento anterior al que ya está solicitado");
         }
         /// <summary>
@@ -1112,7 +1135,7 @@ namespace Formulario
             this.EmpresaCN.AbrirEmpresa("", "");
 
             // Definir el número de cuenta y los valores del presupuesto
-            string cuenta = "70000000001"; // Número de cuenta / cuenta de ventas
+            string cuenta = "7000000001"; // Número de cuenta / cuenta de ventas
             string descripcion = "Ventas 1";    // Descripción del presupuesto
             string periodo = "0";       // Periodo
             string importe = "103";     // Importe del presupuesto
@@ -1123,6 +1146,7 @@ namespace Formulario
 
             // Mostrar el resultado en un MessageBox
             MessageBox.Show($"Presupuesto creado:\n\nCuenta: {cuenta}\nDescripción: {descripcion}\nPeriodo: {periodo}\nImporte: {importe}", "Presupuesto Creado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            this.EmpresaCN.CerrarEmpresa();
 
             MessageBox.Show("Con esta función podremos crear los presupuestos en ContaNet.");
 
@@ -1383,6 +1407,7 @@ namespace Formulario
                 string debe2 = this.EmpresaCN.Plan(i).DebeEnero.ToString();
 
             }
+            this.EmpresaCN.CerrarEmpresa();
             MessageBox.Show("Con esta función podremos analizar diversas propiedades del plan usando el método de LeerPlan.");
 
         }
@@ -1598,8 +1623,8 @@ namespace Formulario
                 // Llamar al método LeerAsiento para llenar los datos
                 this.EmpresaCN.LeerAsiento("", "");
 
-                // Leer registros de la cartera, un registro sobre cada cuenta 
-                for (int i = 1; i <= this.EmpresaCN.ContadorApuntes; i++)
+                // Leer registros de la cartera, uno por cada vencimiento del asiento
+                for (int i = 1; i <= this.EmpresaCN.ContadorCartera; i++)
                 {
                     string Asiento = this.EmpresaCN.cartera(i).Asiento;
                 }

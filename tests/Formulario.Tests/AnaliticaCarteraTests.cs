@@ -16,17 +16,23 @@ namespace Pruebas
         }
 
         [Fact]
-        public void AñadirAnalitica_graba_el_apunte_con_su_analitica()
+        public void AñadirAnalitica_graba_un_asiento_nuevo_del_1_de_marzo_con_su_analitica()
         {
             EmpresaNueva();
+            // El número que dejó otro botón no hace que el segundo asiento pise al primero.
+            Pulsar("btNumAsiento");
 
             Assert.Single(Pulsar("btAñadirAnalitica"));
+            Pulsar("btAñadirAnalitica");
 
             var enlace = EmpresaActiva();
             enlace.LeerUltimoAsiento();
+            Assert.Equal("01/03/11", enlace.Fecha);
             Assert.Equal("6000000001", enlace.Apunte(1).Cuenta);
             Assert.Equal("0001", enlace.Analitica(1).CuentaAnalitica);
             Assert.Equal(5200, enlace.Analitica(1).Importe);
+            enlace.LeerAnteriorAsiento();
+            Assert.Equal(1, enlace.ContadorAnalitica);
         }
 
         [Fact]
@@ -71,6 +77,7 @@ namespace Pruebas
         [Fact]
         public void Cartera_lee_la_cartera_del_asiento_2_de_2023()
         {
+            // Dos apuntes y un vencimiento: la cartera se recorre hasta su contador.
             EmpresaDeMuestra();
 
             Assert.Equal(new[] { "Con esta función podremos analizar diversas propiedades de la Cartera según los valores de EmpresaCN.fecha/EmpresaCN.número y usando el método de leer asiento." }, Pulsar("btCartera"));

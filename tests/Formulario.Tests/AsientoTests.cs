@@ -67,11 +67,12 @@ namespace Pruebas
         public void NumAsiento_prepara_el_numero_para_la_siguiente_lectura()
         {
             EmpresaDeMuestra();
-            EnlaceDelFormulario.Fecha = "05/01/24";
 
             Pulsar("btNumAsiento");
-            // IVA lee el asiento con la fecha y el número que tenga el enlace.
-            Pulsar("btIVA");
+            // Sin número, LeerAsiento lee el que tenga el enlace.
+            string clave = "";
+            EnlaceDelFormulario.AbrirEmpresa("", ref clave);
+            EnlaceDelFormulario.LeerAsiento("05/01/24", "");
 
             Assert.Equal("6000000001", EnlaceDelFormulario.Apunte(1).Cuenta);
         }

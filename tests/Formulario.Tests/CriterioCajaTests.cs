@@ -51,7 +51,7 @@ namespace Pruebas
         }
 
         [Fact]
-        public void AñadirIvaCriterioCaja_anota_el_cobro_en_la_factura_y_no_deja_el_apunte_a_medias()
+        public void AñadirIvaCriterioCaja_graba_el_apunte_anota_el_cobro_y_no_deja_el_apunte_a_medias()
         {
             EmpresaNueva();
             Assert.Equal("La factura  no existe para el cliente ", Pulsar("btAñadirIVACritCaja")[0]);
@@ -62,8 +62,15 @@ namespace Pruebas
             Assert.Equal(1, enlace.ContadorApuntes);
 
             EmpresaDeMuestra();
+            Pulsar("btLeerAsiento");
             Assert.Equal("Apunte y IVA añadido correctamente", Pulsar("btAñadirIVACritCaja")[0]);
             Assert.Contains(Registros("Iva", "IVAClass"), r => r["Factura"] == "Factura 1111" && r["Cobrado"] == "5200");
+            enlace = EmpresaActiva();
+            enlace.LeerUltimoAsiento();
+            Assert.Equal("Medio Cobro", enlace.Apunte(1).Descripción);
+            // El asiento 106 que leyó el botón anterior sigue como estaba.
+            enlace.LeerAsiento("01/05/24", "000106");
+            Assert.Equal(2, enlace.ContadorApuntes);
         }
     }
 }

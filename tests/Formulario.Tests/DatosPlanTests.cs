@@ -86,7 +86,7 @@ namespace Pruebas
             EmpresaNueva();
 
             Assert.StartsWith("Presupuesto creado:", Pulsar("btCrearPresupuest")[0]);
-            Assert.Equal("70000000001", Registros("Presupuestos", "Presupuesto").Single()["Cuenta"]);
+            Assert.Equal("7000000001", Registros("Presupuestos", "Presupuesto").Single()["Cuenta"]);
         }
     }
 }

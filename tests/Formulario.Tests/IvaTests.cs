@@ -5,39 +5,47 @@ namespace Pruebas
     public class IvaTests : Pantalla
     {
         [Fact]
-        public void Iva_recorre_los_apuntes_del_asiento_leido_aunque_tenga_menos_lineas_de_iva()
+        public void Iva_lee_el_asiento_2_del_2_de_enero_y_recorre_sus_lineas_de_iva()
         {
             EmpresaDeMuestra();
-            Pulsar("btLeerAsiento");
 
-            // Dos apuntes y una línea de IVA: iva(2) no existe y el botón lo salta.
+            // Un apunte y dos líneas de IVA: la explicación y una caja por cada línea de IVA.
             Assert.Equal(3, Pulsar("btIVA").Count);
-            Assert.Null(EnlaceDelFormulario.iva(2));
+            Assert.Equal(2, EnlaceDelFormulario.ContadorIva);
         }
 
         [Fact]
-        public void TiposIva_muestra_un_tipo_por_cada_linea_de_iva_leida()
-        {
-            EmpresaDeMuestra();
-            Assert.StartsWith("No se encontraron tipos de IVA disponibles.", Pulsar("btTiposIVA")[0]);
-
-            Pulsar("btLeerAsiento");
-
-            Assert.Equal(new[] { "Tipo: 01, Cuota: 21, Descripción: General, Recargo: 5.2" }, Pulsar("btTiposIVA"));
-        }
-
-        [Fact]
-        public void AñadirIva_graba_el_apunte_con_su_linea_de_iva()
+        public void TiposIva_muestra_los_tipos_de_iva_de_la_empresa()
         {
             EmpresaNueva();
 
+            Assert.Equal(new[]
+            {
+                "Tipo: 01, Cuota: 21, Descripción: General, Recargo: 5.2",
+                "Tipo: 02, Cuota: 10, Descripción: Reducido, Recargo: 1.4",
+                "Tipo: 03, Cuota: 4, Descripción: Superreducido, Recargo: 0.5",
+                "Tipo: 04, Cuota: 0, Descripción: Exento, Recargo: 0",
+            }, Pulsar("btTiposIVA"));
+        }
+
+        [Fact]
+        public void AñadirIva_graba_un_asiento_nuevo_del_2_de_enero_con_su_linea_de_iva()
+        {
+            EmpresaNueva();
+            // El número que dejó otro botón no hace que el segundo asiento pise al primero.
+            Pulsar("btNumAsiento");
+
             Assert.StartsWith("Función equivalente sin caracteres especiales: AddVAT.", Pulsar("btAñadirIVA")[0]);
+            Pulsar("btAñadirIVA");
 
             var enlace = EmpresaActiva();
             enlace.LeerUltimoAsiento();
+            Assert.Equal("02/01/24", enlace.Fecha);
             Assert.Equal("430000000", enlace.Apunte(1).Cuenta);
             Assert.Equal(1, enlace.ContadorIva);
             Assert.Equal(36000, enlace.iva(1).Base);
+            Assert.Equal("2", enlace.iva(1).NumeroOrden);
+            enlace.LeerAnteriorAsiento();
             Assert.Equal("1", enlace.iva(1).NumeroOrden);
         }
 

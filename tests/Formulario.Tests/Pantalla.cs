@@ -97,6 +97,7 @@ namespace Pruebas
             enlace.CrearPresupuesto("7000000001", "Ventas");
 
             enlace.AñadirApunte("4300000988", "Factura 2", 1, 100, "1");
+            enlace.AñadirApunte("7000000001", "Factura 2", 2, 100, "1");
             enlace.AñadirCartera("01/02/23", "4300000988", "01", "", 100);
             Grabar(enlace, "20/01/23", "000002");
 
@@ -117,7 +118,7 @@ namespace Pruebas
             enlace.AñadirApunte("4300000001", "Factura 000011", 1, 700, "1");
             enlace.AñadirIVA("4300000001", "4770000001", "000011", "02/01/24", "01", "R", 578.51, 121.49);
             enlace.AñadirIVA("Cliente", "4770000001", "Factura 1111", "02/01/24", "01", "R", 4297.52, 902.48);
-            Grabar(enlace, "02/01/24", "000003");
+            Grabar(enlace, "02/01/24", "000002");
             return enlace;
         }
 
