@@ -43,7 +43,7 @@ namespace Formulario
         private System.Windows.Forms.Button btTiposIVA;
         private System.Windows.Forms.Button btIVA;
         private System.Windows.Forms.Button btAñadirIVA;
-        private System.Windows.Forms.Button btExitIVA;
+        private System.Windows.Forms.Button btExisteIVA;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Button btContadorIVA;
         private System.Windows.Forms.Button btApunte;
@@ -51,7 +51,7 @@ namespace Formulario
         private System.Windows.Forms.Button btContApunte;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Button btEsCritCaja;
-        private System.Windows.Forms.Button btPagoFactCajaCaja;
+        private System.Windows.Forms.Button btPagoFactCaja;
         private System.Windows.Forms.Button btAñadirIVACritCaja;
         private System.Windows.Forms.Button btCobrofactCaja;
         private System.Windows.Forms.Button btModificar;
@@ -64,7 +64,7 @@ namespace Formulario
         private System.Windows.Forms.Button btLeerDatos;
         private System.Windows.Forms.Button btLeerPlanEx;
         private System.Windows.Forms.Button btCrCuenta;
-        private System.Windows.Forms.Button btCrearAlerta;
+        private System.Windows.Forms.Button btCrearAlterna;
         private System.Windows.Forms.Button btLeerPlan;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Button btPlan;
@@ -554,7 +554,7 @@ namespace Formulario
 
         }
 
-        private void btExitIVA_Click(object sender, EventArgs e)
+        private void btExisteIVA_Click(object sender, EventArgs e)
         {
             this.EmpresaCN.AbrirEmpresa("", "");
 
@@ -830,7 +830,7 @@ namespace Formulario
         /// Payment counterpart of btCobrofactCaja_Click. It takes the same argument list, with the
         /// supplier account and invoice number.
         /// </summary>
-        private void btPagoFactCajaCaja_Click(object sender, EventArgs e)
+        private void btPagoFactCaja_Click(object sender, EventArgs e)
         {
             this.EmpresaCN.AbrirEmpresa("", "");
             // Definimos los parámetros necesarios para pagar la factura
@@ -1319,7 +1319,7 @@ namespace Formulario
             MessageBox.Show($"La cuenta ha sido creada correctamente.", "Confirmación");
             MessageBox.Show("Con este comando podemos crear una cuenta en el plan contable de ContaNet.");
         }
-        private void btCrearAlerta_Click(object sender, EventArgs e)
+        private void btCrearAlterna_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1792,7 +1792,7 @@ namespace Formulario
             btTiposIVA = new Button();
             btIVA = new Button();
             btAñadirIVA = new Button();
-            btExitIVA = new Button();
+            btExisteIVA = new Button();
             label6 = new Label();
             btContadorIVA = new Button();
             btApunte = new Button();
@@ -1802,7 +1802,7 @@ namespace Formulario
             btCobrofactCaja = new Button();
             btAñadirIVACritCaja = new Button();
             label15 = new Label();
-            btPagoFactCajaCaja = new Button();
+            btPagoFactCaja = new Button();
             btEsCritCaja = new Button();
             btModificar = new Button();
             btCrearPresupuest = new Button();
@@ -1813,7 +1813,7 @@ namespace Formulario
             btLeerDatos = new Button();
             btLeerPlanEx = new Button();
             btCrCuenta = new Button();
-            btCrearAlerta = new Button();
+            btCrearAlterna = new Button();
             btLeerPlan = new Button();
             label19 = new Label();
             btPlan = new Button();
@@ -2115,17 +2115,17 @@ namespace Formulario
             btAñadirIVA.UseVisualStyleBackColor = false;
             btAñadirIVA.Click += btAñadirIVA_Click;
             // 
-            // btExitIVA
+            // btExisteIVA
             // 
-            btExitIVA.BackColor = SystemColors.ControlLightLight;
-            btExitIVA.Font = new Font("Arial", 9.75F);
-            btExitIVA.Location = new Point(299, 302);
-            btExitIVA.Name = "btExitIVA";
-            btExitIVA.Size = new Size(121, 32);
-            btExitIVA.TabIndex = 87;
-            btExitIVA.Text = "Existe IVA";
-            btExitIVA.UseVisualStyleBackColor = false;
-            btExitIVA.Click += btExitIVA_Click;
+            btExisteIVA.BackColor = SystemColors.ControlLightLight;
+            btExisteIVA.Font = new Font("Arial", 9.75F);
+            btExisteIVA.Location = new Point(299, 302);
+            btExisteIVA.Name = "btExisteIVA";
+            btExisteIVA.Size = new Size(121, 32);
+            btExisteIVA.TabIndex = 87;
+            btExisteIVA.Text = "Existe IVA";
+            btExisteIVA.UseVisualStyleBackColor = false;
+            btExisteIVA.Click += btExisteIVA_Click;
             // 
             // label6
             // 
@@ -2233,17 +2233,17 @@ namespace Formulario
             label15.Text = "Criterio de Caja";
             label15.Click += label15_Click;
             // 
-            // btPagoFactCajaCaja
+            // btPagoFactCaja
             // 
-            btPagoFactCajaCaja.BackColor = SystemColors.ControlLightLight;
-            btPagoFactCajaCaja.Font = new Font("Arial", 9.75F);
-            btPagoFactCajaCaja.Location = new Point(299, 363);
-            btPagoFactCajaCaja.Name = "btPagoFactCajaCaja";
-            btPagoFactCajaCaja.Size = new Size(121, 40);
-            btPagoFactCajaCaja.TabIndex = 95;
-            btPagoFactCajaCaja.Text = "Pago Factura Caja";
-            btPagoFactCajaCaja.UseVisualStyleBackColor = false;
-            btPagoFactCajaCaja.Click += btPagoFactCajaCaja_Click;
+            btPagoFactCaja.BackColor = SystemColors.ControlLightLight;
+            btPagoFactCaja.Font = new Font("Arial", 9.75F);
+            btPagoFactCaja.Location = new Point(299, 363);
+            btPagoFactCaja.Name = "btPagoFactCaja";
+            btPagoFactCaja.Size = new Size(121, 40);
+            btPagoFactCaja.TabIndex = 95;
+            btPagoFactCaja.Text = "Pago Factura Caja";
+            btPagoFactCaja.UseVisualStyleBackColor = false;
+            btPagoFactCaja.Click += btPagoFactCaja_Click;
             // 
             // btEsCritCaja
             // 
@@ -2364,17 +2364,17 @@ namespace Formulario
             btCrCuenta.UseVisualStyleBackColor = false;
             btCrCuenta.Click += btCrCuenta_Click;
             // 
-            // btCrearAlerta
+            // btCrearAlterna
             // 
-            btCrearAlerta.BackColor = SystemColors.ControlLightLight;
-            btCrearAlerta.Font = new Font("Arial", 9.75F);
-            btCrearAlerta.Location = new Point(12, 472);
-            btCrearAlerta.Name = "btCrearAlerta";
-            btCrearAlerta.Size = new Size(121, 32);
-            btCrearAlerta.TabIndex = 110;
-            btCrearAlerta.Text = "Crear Alterna";
-            btCrearAlerta.UseVisualStyleBackColor = false;
-            btCrearAlerta.Click += btCrearAlerta_Click;
+            btCrearAlterna.BackColor = SystemColors.ControlLightLight;
+            btCrearAlterna.Font = new Font("Arial", 9.75F);
+            btCrearAlterna.Location = new Point(12, 472);
+            btCrearAlterna.Name = "btCrearAlterna";
+            btCrearAlterna.Size = new Size(121, 32);
+            btCrearAlterna.TabIndex = 110;
+            btCrearAlterna.Text = "Crear Alterna";
+            btCrearAlterna.UseVisualStyleBackColor = false;
+            btCrearAlterna.Click += btCrearAlterna_Click;
             // 
             // btLeerPlan
             // 
@@ -2720,7 +2720,7 @@ namespace Formulario
             Controls.Add(btFecha);
             Controls.Add(btLeerPlanEx);
             Controls.Add(btCrCuenta);
-            Controls.Add(btCrearAlerta);
+            Controls.Add(btCrearAlterna);
             Controls.Add(btLeerPlan);
             Controls.Add(label19);
             Controls.Add(btPlan);
@@ -2738,7 +2738,7 @@ namespace Formulario
             Controls.Add(btTiposIVA);
             Controls.Add(btIVA);
             Controls.Add(btAñadirIVA);
-            Controls.Add(btExitIVA);
+            Controls.Add(btExisteIVA);
             Controls.Add(label6);
             Controls.Add(btContadorIVA);
             Controls.Add(btPrimerAs);
@@ -2766,7 +2766,7 @@ namespace Formulario
             Controls.Add(btAñadirIVACritCaja);
             Controls.Add(btEsCritCaja);
             Controls.Add(btCobrofactCaja);
-            Controls.Add(btPagoFactCajaCaja);
+            Controls.Add(btPagoFactCaja);
             Font = new Font("Arial", 9.75F);
             Name = "Formulario";
             Text = "Formulario";

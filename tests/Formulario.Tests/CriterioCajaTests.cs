@@ -10,10 +10,10 @@ namespace Pruebas
         public void PagoFacturaCaja_graba_el_pago_de_la_factura_1111()
         {
             EmpresaNueva();
-            Assert.Equal(new[] { "La factura 1111 no existe para el cliente/proveedor 4000000001", Explicacion }, Pulsar("btPagoFactCajaCaja"));
+            Assert.Equal(new[] { "La factura 1111 no existe para el cliente/proveedor 4000000001", Explicacion }, Pulsar("btPagoFactCaja"));
 
             EmpresaDeMuestra();
-            Assert.Equal(new[] { Explicacion }, Pulsar("btPagoFactCajaCaja"));
+            Assert.Equal(new[] { Explicacion }, Pulsar("btPagoFactCaja"));
 
             var enlace = EmpresaActiva();
             enlace.LeerUltimoAsiento();

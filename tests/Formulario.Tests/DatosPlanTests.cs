@@ -58,7 +58,7 @@ namespace Pruebas
         {
             EmpresaNueva();
 
-            Assert.Equal("La cuenta alterna ha sido creada correctamente.", Pulsar("btCrearAlerta")[0]);
+            Assert.Equal("La cuenta alterna ha sido creada correctamente.", Pulsar("btCrearAlterna")[0]);
             Assert.Equal("LUIS MARTIN", Registros("Alterna", "PlanClass").Single()["titulo"]);
         }
 

@@ -62,10 +62,10 @@ namespace Pruebas
         public void ExisteIva_da_el_registro_de_la_referencia_265_o_cero()
         {
             EmpresaNueva();
-            Assert.StartsWith("Resultado de ExisteIva: 0. ", Pulsar("btExitIVA")[0]);
+            Assert.StartsWith("Resultado de ExisteIva: 0. ", Pulsar("btExisteIVA")[0]);
 
             EmpresaDeMuestra();
-            Assert.StartsWith("Resultado de ExisteIva: 1. ", Pulsar("btExitIVA")[0]);
+            Assert.StartsWith("Resultado de ExisteIva: 1. ", Pulsar("btExisteIVA")[0]);
         }
     }
 }
