@@ -142,14 +142,14 @@ namespace Formulario
                 string cuentaDes = "0001";
                 byte sentido = 1; // 1 = Debe, 2 = Haber
                 double importe = 5200.00;
-                string documento = "1";
+                string diario = "1";
 
                 // Parámetros opcionales de AñadirApunte
-                object opcional = (short)0;
-                string baseApunte = "000";
-                string cajaEuros = "";
-                string cajaPesetas = "";
-                string cajaConcepto = "";
+                object punteo = (short)0;
+                string canal = "000";
+                string referencia = "";
+                string notas = "";
+                string archivoImagen = "";
 
                 // Establecer la fecha del asiento; sin número, GrabarAsiento toma el siguiente del contador
                 this.EmpresaCN.Fecha = fecha;
@@ -161,12 +161,12 @@ namespace Formulario
                     descripcion,
                     sentido,
                     importe,
-                    documento,
-                    ref opcional,
-                    ref baseApunte,
-                    ref cajaEuros,
-                    ref cajaPesetas,
-                    ref cajaConcepto
+                    diario,
+                    ref punteo,
+                    ref canal,
+                    ref referencia,
+                    ref notas,
+                    ref archivoImagen
                 );
 
                 // Paso 2: Añadir el apunte de analítica
@@ -175,8 +175,8 @@ namespace Formulario
                 // The server rejects analytics on an account that has no matching diary line in
                 // the same asiento (see the error text handled in btGbrAsiento_Click).
                 string cuentaContable = cuenta;
-                byte ceros = 0;
-                string grupo = null;
+                byte punteoAnalitica = 0;
+                string canalAnalitica = null;
 
                 this.EmpresaCN.AñadirAnalitica(
                     cuentaContable,
@@ -184,9 +184,9 @@ namespace Formulario
                     descripcion,
                     sentido,
                     importe,
-                    documento,
-                    ref ceros,
-                    ref grupo
+                    diario,
+                    ref punteoAnalitica,
+                    ref canalAnalitica
                 );
 
                 // Paso 3: Grabar el asiento
@@ -394,66 +394,66 @@ namespace Formulario
 
             // Datos del IVA
             string fecha_iva = "02/01/24";
-            string cuentaBase = "430000000"; // cuenta de base / cuenta del cliente
-            string docJustif = "1115";
-            string fechaJustif = "01/02/14"; // FECHAS
+            string cuentaCliente = "430000000"; // cuenta del cliente
+            string factura = "1115";
+            string fechaFactura = "01/02/14"; // FECHAS
             string cuentaIVA = "4770000005"; // cuenta del IVA
             string codIVA = "02";
-            string documento = "R"; // tipo de documento
+            string srtc = "R"; // SRTC: libro repercutido o soportado
             double base_importe = 36000.00; // base del IVA
-            // Base and cuota are passed to the server unchanged. This handler performs no
+            // Base and total are passed to the server unchanged. This handler performs no
             // calculation between them.
-            double cuota = 36720.00; // cuota del IVA
+            double total = 36720.00; // total de la factura
 
             // Añadir un apunte en el diario
             string cuenta = "430000000";        // Cuenta contable
             string descripcion = "Factura 1111";        // Descripción del apunte
             byte sentido = 1;                           // Sentido: 1 para Debe, 2 para Haber
             double importe1 = base_importe;                 // Importe del apunte
-            string baseDeApunte = "1";                  // Base del Apunte
+            string diario = "1";                        // Diario del apunte
 
 
-            // Parámetro opcional, no documentado y no se sabe cual es su función
-            object opcional = (short)0;
-            string base_r = "000";
-            string EsPortafolio = "";
-            string C = "";
-            string T = "";
+            // Parámetros opcionales de AñadirApunte
+            object punteo = (short)0;
+            string canal = "000";
+            string referencia = "";
+            string notas = "";
+            string archivoImagen = "";
 
             // Establecer la fecha del asiento; sin número, GrabarAsiento toma el siguiente del contador
             this.EmpresaCN.Fecha = fecha_iva;
             this.EmpresaCN.Número = "";
 
             // Añadir el apunte en el diario
-            this.EmpresaCN.AñadirApunte(cuenta, descripcion, sentido, importe1, baseDeApunte, ref opcional, ref base_r, ref EsPortafolio, ref C, ref T);
+            this.EmpresaCN.AñadirApunte(cuenta, descripcion, sentido, importe1, diario, ref punteo, ref canal, ref referencia, ref notas, ref archivoImagen);
 
             //---------------------------------------- Segundo asiento -------------------------------------------
 
             // Datos del IVA
 
-            string nombre = null;
-            string opcional1 = "";
-            string opcional2 = null;
+            string referenciaIva = null;
+            string claveOperacion = "";
+            string serieFacturas = null;
 
             // Every optional VAT argument is a separate variable because AñadirIVA takes them by
             // ref.
-            string propietarioBienes = "0";
+            string prorata = "0";
             float retencion = 0.0f;
-            string SRTC = "";
-            string SII_ClaveOp = "0000";
-            string SII_Entrega = "";
-            string SII_Efecto = "";
-            string SII_Factura = "";
-            string SII_TipRectif = "";
-            string cif = "";
-            string serie = "";
-            string numFactura = "";
-            string sustituida = "00";
+            string regimenEspecial = "";
+            string codigoSII = "0000";
+            string descripcionSII = "";
+            string idSII = "";
+            string factura60Caracteres = "";
+            string noFacturaRectificativa = "";
+            string titulo = "";
+            string nif = "";
+            string numeroOrden = "";
+            string periodoPresentacion = "00";
 
             // Ejecutar la función AñadirIVA
-            this.EmpresaCN.AñadirIVA(cuentaBase, cuentaIVA, docJustif, fechaJustif, codIVA, ref documento, base_importe, cuota, ref propietarioBienes, ref cif, ref serie,
-                                      ref numFactura, ref opcional1, ref nombre, ref opcional2, ref retencion, ref SRTC, ref SII_ClaveOp, ref SII_Entrega,
-                                      ref SII_Efecto, ref SII_Factura, ref SII_TipRectif, ref sustituida);
+            this.EmpresaCN.AñadirIVA(cuentaCliente, cuentaIVA, factura, fechaFactura, codIVA, ref srtc, base_importe, total, ref prorata, ref titulo, ref nif,
+                                      ref numeroOrden, ref claveOperacion, ref referenciaIva, ref serieFacturas, ref retencion, ref regimenEspecial, ref codigoSII, ref descripcionSII,
+                                      ref idSII, ref factura60Caracteres, ref noFacturaRectificativa, ref periodoPresentacion);
 
             // Grabar el Apunte en el Diario
             this.EmpresaCN.GrabarAsiento();
@@ -478,31 +478,31 @@ namespace Formulario
                 string FacturaNum = "Factura 1111"; // Factura 111 de prueba
                 byte sentidoCliente = 1;
                 double importeCliente = 5200.00;
-                string docCliente = "1";
+                string diario = "1";
                 string docHaber = "Medio Cobro";
                 bool criterioCaja = this.EmpresaCN.EsCriterioCaja(docHaber);
 
                 // Paso 1: Añadir el apunte con el criterio de caja
 
                 // Parámetros opcionales de AñadirApunte
-                object opcional = (short)0;
-                string baseApunte = "000";
-                string cajaEuros = "";
-                string cajaPesetas = "";
-                string cajaConcepto = "";
+                object punteo = (short)0;
+                string canal = "000";
+                string referencia = "";
+                string notas = "";
+                string archivoImagen = "";
 
                 // Sin número, GrabarAsiento toma el siguiente del contador
                 this.EmpresaCN.Número = "";
 
                 // Añadir un apunte en el diario
-                this.EmpresaCN.AñadirApunte(cuentaCliente, docHaber, sentidoCliente, importeCliente, docCliente, ref opcional, ref baseApunte, ref cajaEuros, ref cajaPesetas, ref cajaConcepto);
+                this.EmpresaCN.AñadirApunte(cuentaCliente, docHaber, sentidoCliente, importeCliente, diario, ref punteo, ref canal, ref referencia, ref notas, ref archivoImagen);
 
                // Paso 2: Añadir el IVA del asiento al libro de IVA
-               string clave = "Cliente";
-               string opcionalIva = null;
+               string cliente = "Cliente";
+               string fechaFactura = null;
                // Uses N_No_se_CobraPaga for the payment method and A_Criterio_de_caja for the
                // operation key. The invoice number string ties this record to the invoice.
-               this.EmpresaCN.AñadirIvaCriterioCaja( clave, FacturaNum, importeCliente, NSOLE74.MedioPago.N_No_se_CobraPaga, docHaber, true, NSOLE74.ClavesOperacion.A_Criterio_de_caja, null, ref opcionalIva);
+               this.EmpresaCN.AñadirIvaCriterioCaja( cliente, FacturaNum, importeCliente, NSOLE74.MedioPago.N_No_se_CobraPaga, docHaber, true, NSOLE74.ClavesOperacion.A_Criterio_de_caja, null, ref fechaFactura);
 
                 // Grabar el asiento con su IVA
                 this.EmpresaCN.GrabarAsiento();
@@ -671,17 +671,17 @@ namespace Formulario
             string descripcion = "Factura 1111"; // Factura 111 de prueba
             byte sentido = 1; // 1 para Debe, 2 para Haber
             double importe = 5200.00; // Importe del apunte
-            string documento = "1"; // Documento relacionado
+            string diario = "1"; // Diario del apunte
 
             // Parámetros opcionales de AñadirApunte
-            object opcional = (short)0;
-            string baseApunte = "000";
-            string cajaEuros = "";
-            string cajaPesetas = "";
-            string cajaConcepto = "";
+            object punteo = (short)0;
+            string canal = "000";
+            string referencia = "";
+            string notas = "";
+            string archivoImagen = "";
 
             // Añadir el apunte
-            this.EmpresaCN.AñadirApunte(cuenta, descripcion, sentido, importe, documento, ref opcional, ref baseApunte, ref cajaEuros, ref cajaPesetas, ref cajaConcepto);
+            this.EmpresaCN.AñadirApunte(cuenta, descripcion, sentido, importe, diario, ref punteo, ref canal, ref referencia, ref notas, ref archivoImagen);
 
             // Grabar el Apunte en el Diario
             this.EmpresaCN.GrabarAsiento();
@@ -985,24 +985,24 @@ namespace Formulario
                 string descripcion = "Factura 1111";
                 byte sentido = 1;
                 double importe = 5200.00;
-                string documento = "1";
+                string diario = "1";
                 string cuentaDes = "0001"; // Cuenta de analítica
 
                 // Parámetros opcionales de AñadirApunte
-                object opcional = (short)0;
-                string baseApunte = "000";
-                string cajaEuros = "";
-                string cajaPesetas = "";
-                string cajaConcepto = "";
+                object punteo = (short)0;
+                string canal = "000";
+                string referencia = "";
+                string notas = "";
+                string archivoImagen = "";
 
                 // Añadir el apunte en el diario
-                this.EmpresaCN.AñadirApunte(cuenta, descripcion, sentido, importe, documento, ref opcional, ref baseApunte, ref cajaEuros, ref cajaPesetas, ref cajaConcepto);
+                this.EmpresaCN.AñadirApunte(cuenta, descripcion, sentido, importe, diario, ref punteo, ref canal, ref referencia, ref notas, ref archivoImagen);
 
-                byte ceros = 0;
-                string grupo = null;
+                byte punteoAnalitica = 0;
+                string canalAnalitica = null;
 
                 // Añadir la contabilidad analítica
-                this.EmpresaCN.AñadirAnalitica(cuenta, cuentaDes, descripcion, sentido, importe, documento, ref ceros, ref grupo);
+                this.EmpresaCN.AñadirAnalitica(cuenta, cuentaDes, descripcion, sentido, importe, diario, ref punteoAnalitica, ref canalAnalitica);
 
                 // Grabar el asiento
                 this.EmpresaCN.GrabarAsiento();
@@ -1576,26 +1576,26 @@ namespace Formulario
             string facturaNum = "Factura 1111";
             byte sentidoCliente = 1; // 1 = Debe
             double importeCliente = 5200.00;
-            string docCliente = "1";  // Documento del apunte
+            string diario = "1";  // Diario del apunte
 
             // Parámetros opcionales de AñadirApunte
-            object opcional = (short)0;
-            string baseApunte = "000";
-            string cajaEuros = "";
-            string cajaPesetas = "";
-            string cajaConcepto = "";
+            object punteo = (short)0;
+            string canal = "000";
+            string referencia = "";
+            string notas = "";
+            string archivoImagen = "";
 
             // Añadir un apunte en el diario
-            this.EmpresaCN.AñadirApunte(cuentaCliente, facturaNum, sentidoCliente, importeCliente, docCliente, ref opcional, ref baseApunte, ref cajaEuros, ref cajaPesetas, ref cajaConcepto);
+            this.EmpresaCN.AñadirApunte(cuentaCliente, facturaNum, sentidoCliente, importeCliente, diario, ref punteo, ref canal, ref referencia, ref notas, ref archivoImagen);
 
             // Añadir los datos en el Control de Cartera
             string fechaVenc = "01/12/14";
-            string cuentaVenc = "01";
-            string documentoVenc = "Notas Factura 1111";
-            string opcionalCartera = "";
+            string cartera = "01";
+            string notasCartera = "Notas Factura 1111";
+            string marca = "";
 
             // Añadir cartera
-            this.EmpresaCN.AñadirCartera(fechaVenc, cuentaCliente, cuentaVenc, documentoVenc, importeCliente, null, ref opcionalCartera);
+            this.EmpresaCN.AñadirCartera(fechaVenc, cuentaCliente, cartera, notasCartera, importeCliente, null, ref marca);
 
             // Grabar el asiento
       
