@@ -764,20 +764,20 @@ namespace Formulario
             string grupo = "A_Criterio_de_caja";
             string fechaCobro = "05/04/2024";
             string cuentaCobro = "4000000005";
-            string documentoValor = "Transferencia";
+            string descripcionMedioCobro = "Transferencia";
 
             // Abrimos la empresa en ContaNet
             try
             {
                 this.EmpresaCN.AbrirEmpresa("", "");
 
-                string tipoCambio = "";       // Tipo cambio euros
-                string coeficiente = "1";     // Coeficiente divisa
-                string identificador = "001"; // Identificador de billete
-                string concepto = "";         // Concepto
-                string c = "";                // C
-                string eurosIsal = "";        // Euros IS.A.L.
-                string pesetasIsal = "";      // Pesetas I.S.A.L.
+                string descripcionAsiento = "";  // Descripción del asiento
+                string diario = "1";             // Diario
+                string canal = "001";            // Canal
+                string referencia = "";          // Referencia
+                string notas = "";               // Notas
+                string archivoImagen = "";       // Archivo de imagen
+                string fechaFactura = "";        // Fecha de la factura
 
                 // Llamamos a la función CobroFacturaCriterioCaja
                 this.EmpresaCN.CobroFacturaCriterioCaja(
@@ -788,14 +788,14 @@ namespace Formulario
                     NSOLE74.ClavesOperacion.A_Criterio_de_caja,
                     fechaCobro,
                     NSOLE74.MedioPago.N_No_se_CobraPaga,
-                    documentoValor,
-                    ref tipoCambio,
-                    ref coeficiente,
-                    ref identificador,
-                    ref concepto,
-                    ref c,
-                    ref eurosIsal,
-                    ref pesetasIsal);
+                    descripcionMedioCobro,
+                    ref descripcionAsiento,
+                    ref diario,
+                    ref canal,
+                    ref referencia,
+                    ref notas,
+                    ref archivoImagen,
+                    ref fechaFactura);
 
                 // Si todo salió bien, mostramos un mensaje
                 MessageBox.Show("Cobro de factura con criterio de caja registrado exitosamente.", "Operación Exitosa", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -841,35 +841,35 @@ namespace Formulario
             string grupo = "A_Criterio_de_caja";
             string fechaCobro = "10/06/24"; // Fecha de cobro en formato dd/mm/yy por ejemplo "14/12/24"
             string cuentaCobro = "4000000005"; // Por ejemplo: "4000000005"
-            string documentoValor = "Transferencia"; // Por ejemplo: "Transferencia"
+            string descripcionMedioCobro = "Transferencia"; // Por ejemplo: "Transferencia"
 
             try
             {
-                string tipoCambio = "";       // Tipo cambio euros
-                string coeficiente = "1";     // Coeficiente divisa
-                string identificador = "001"; // Identificador de billete
-                string concepto = "";         // Concepto
-                string c = "";                // C
-                string eurosIsal = "";        // Euros IS.A.L.
-                string pesetasIsal = "";      // Pesetas I.S.A.L.
+                string descripcionAsiento = "";  // Descripción del asiento
+                string diario = "1";             // Diario
+                string canal = "001";            // Canal
+                string referencia = "";          // Referencia
+                string notas = "";               // Notas
+                string archivoImagen = "";       // Archivo de imagen
+                string fechaFactura = "";        // Fecha de la factura
 
                 // Llamamos a la función PagoFacturaCriterioCaja
                 this.EmpresaCN.PagoFacturaCriterioCaja(
                     cuenta,                            // Cuenta del cliente/proveedor
                     documento,                         // Número de la factura
                     importe,                          // Importe de la factura
-                    cuentaCaja,                       // Cuenta para el apunte de IVA
+                    cuentaCaja,                       // Cuenta contable del pago
                     NSOLE74.ClavesOperacion.A_Criterio_de_caja,   // Clave de operación
                     fechaCobro,                       // Fecha de Cobro
                     NSOLE74.MedioPago.N_No_se_CobraPaga,            // Medio de Pago
-                    documentoValor,                   // Documento de valor o remesa
-                    ref tipoCambio,
-                    ref coeficiente,
-                    ref identificador,
-                    ref concepto,
-                    ref c,
-                    ref eurosIsal,
-                    ref pesetasIsal);
+                    descripcionMedioCobro,            // Descripción del medio de cobro
+                    ref descripcionAsiento,
+                    ref diario,
+                    ref canal,
+                    ref referencia,
+                    ref notas,
+                    ref archivoImagen,
+                    ref fechaFactura);
             }
             catch (COMException ex)
             {
