@@ -339,18 +339,18 @@ namespace Formulario
             // ---- Paso 2: Crear la cuenta de analítica principal
             string codigoContable1 = "010001";
             string descripcion1 = "Departamento Administración";
-            string grupo = "0";
+            string nivel = "0";
 
             // Crear la cuenta analítica principal
-            this.EmpresaCN.CrearAnalitica(ref codigoContable1, ref descripcion1, ref grupo);
+            this.EmpresaCN.CrearAnalitica(ref codigoContable1, ref descripcion1, ref nivel);
 
             // ---- Paso 3: Crear una segunda cuenta analítica
             string codigoContable2 = "010002";
             string descripcion2 = "Departamento Asistencia";
-            string grupo2 = "0";
+            string nivel2 = "0";
 
             // Crear la segunda cuenta analítica
-            this.EmpresaCN.CrearAnalitica(ref codigoContable2, ref descripcion2, ref grupo2);
+            this.EmpresaCN.CrearAnalitica(ref codigoContable2, ref descripcion2, ref nivel2);
             MessageBox.Show("Con este comando podemos crear una cuenta de analítica o centro de costes de ContaNet.");
 
 
@@ -561,10 +561,10 @@ namespace Formulario
             string referencia = "265";
             // ExisteIva takes the reference by ref. It returns the record number when the
             // reference is found and 0 when it is not.
-            int policy = this.EmpresaCN.ExisteIva( ref referencia);
+            int registro = this.EmpresaCN.ExisteIva( ref referencia);
 
             // Esta función busca en el libro de IVA la referencia que le pasemos y nos devuelve el número de registro si lo encuentra o 0 si no está.
-            MessageBox.Show($"Resultado de ExisteIva: {policy}. \nEsta función busca en el libro de IVA la referencia que le pasemos y nos devuelve el número de registro si lo encuentra o 0 si no está. ");
+            MessageBox.Show($"Resultado de ExisteIva: {registro}. \nEsta función busca en el libro de IVA la referencia que le pasemos y nos devuelve el número de registro si lo encuentra o 0 si no está. ");
 
             this.EmpresaCN.CerrarEmpresa();
 
@@ -941,18 +941,18 @@ namespace Formulario
         private void btCrearempresa_Click(object sender, EventArgs e)
         {
             string nombre = "Empresa Servidor Ole"; // Nombre de la empresa
-            string observaciones = "Actual: Formato= 12"; // Observaciones
-            string codigoFiscal = "12345"; // Código fiscal
-            string fechaApertura = "0010"; // Fecha de apertura
-            string mes = "1"; // Mes
-            string dia = "01"; // Día
+            string año = "Actual: Formato= 12"; // Año
+            string niveles = "12345"; // Niveles
+            string auxiliares = "0010"; // Auxiliares
+            string monedaBase = "1"; // Moneda base
+            string mesApertura = "01"; // Mes de apertura
 
             // Parámetros de tipo Enum
             var planContable = NSOLE74.PlanContableNuevo.EmpresaAbierta;
             var ivaIgic = NSOLE74.Iva_Igic.iva_;
 
             // Creamos la empresa
-            this.EmpresaCN.CrearEmpresa(nombre, observaciones, codigoFiscal, fechaApertura, mes, dia, planContable, ivaIgic );
+            this.EmpresaCN.CrearEmpresa(nombre, año, niveles, auxiliares, monedaBase, mesApertura, planContable, ivaIgic );
 
             // Mensaje de confirmación
             MessageBox.Show("La empresa '" + nombre + "' ha sido creada exitosamente.", "Empresa Creada", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1196,30 +1196,30 @@ namespace Formulario
             string cp = "38205";
             string municipio = "La Laguna";
             string provincia = "Tenerife";
-            string tratamiento = "V";
-            double dtoPP = 0;
+            string cvp = "V";
+            double importe347 = 0;
             string telefono = "900 000001";
             string fax = "900 000002";
-            double rappelProveedor = 0;
-            string pais = "02";
-            string tipoSoporte = "";
+            double riesgo = 0;
+            string tipoIva = "02";
+            string notas = "";
             bool actualizar = false;
 
             // Si no deseas actualizar un campo, puedes pasar "-1"
-            string cp3 = "-1";  // -1 significa no actualizar el campo
-            string cp4 = "-1";
-            string cp5 = "-1";
-            string cp6 = "-1";
-            string cp7 = "-1";
-            bool campoRes1 = false;
-            bool campoRes2 = false;
-            bool campoRes3 = false;
+            string pais = "-1";  // -1 significa no actualizar el campo
+            string vencimientos = "-1";
+            string diasDePago = "-1";
+            string email = "-1";
+            string paginaWeb = "-1";
+            bool criterioCaja = false;
+            bool omitir347 = false;
+            bool omitir415 = false;
 
             // Llamar a la función CrearDatos
             this.EmpresaCN.CrearDatos(
-                cuenta, titulo, nif, direccion, cp, municipio, provincia, tratamiento, dtoPP,
-                telefono, fax, rappelProveedor, pais, tipoSoporte, actualizar,
-                cp3, cp4, cp5, cp6, cp7, campoRes1, campoRes2, campoRes3);
+                cuenta, titulo, nif, direccion, cp, municipio, provincia, cvp, importe347,
+                telefono, fax, riesgo, tipoIva, notas, actualizar,
+                pais, vencimientos, diasDePago, email, paginaWeb, criterioCaja, omitir347, omitir415);
 
             // Cerrar la conexión
             this.EmpresaCN.CerrarEmpresa();
@@ -1229,8 +1229,8 @@ namespace Formulario
             MessageBox.Show("Con este comando se puede crear una ficha de datos supletorios de una cuenta del plan contable de ContaNet. Si la cuenta no existe la crea. En caso de no existir se actualizará la cuenta si el valor de Actualizar es verdadero.\r\nEn caso de que no queramos actualizar un campo, debemos poner \"-1\" en ese campo. En caso de que lo dejemos vacío \"\" se borrara de los datos supletorios de la cuenta.");
         }
         /// <summary>
-        /// LeerDatos can read a range of accounts. Here an empty "to" account is passed, and every
-        /// record loaded is then walked with ContadorDatos.
+        /// LeerDatos writes the account's title back into its second argument, and every record
+        /// loaded is then walked with ContadorDatos.
         /// </summary>
         private void btDatos_Click(object sender, EventArgs e)
         {
@@ -1239,9 +1239,9 @@ namespace Formulario
 
             // Definir la cuenta para consultar los datos
             string cuenta = "4000000001"; // Cambia según la cuenta que quieras consultar
-            string cuentahasta = "";
+            string tituloCuenta = "";
             // Llamar a la función LeerDatos
-            this.EmpresaCN.LeerDatos(ref cuenta, ref cuentahasta);
+            this.EmpresaCN.LeerDatos(ref cuenta, ref tituloCuenta);
 
             // Acceder a los datos
             for (int i = 1; i <= this.EmpresaCN.ContadorDatos; i++)
@@ -1266,9 +1266,9 @@ namespace Formulario
 
             // Definir la cuenta
             string cuenta = "4000000001"; // Cambia según la cuenta que quieras consultar
-            string cuentahasta = "";
+            string tituloCuenta = "";
             // Llamar a la función LeerDatos
-            this.EmpresaCN.LeerDatos(ref cuenta, ref cuentahasta);
+            this.EmpresaCN.LeerDatos(ref cuenta, ref tituloCuenta);
 
             // Acceder a los datos
             for (int i = 1; i <= this.EmpresaCN.ContadorDatos; i++)
@@ -1287,30 +1287,25 @@ namespace Formulario
             MessageBox.Show("Mediante esta función podremos leer los datos supletorios de un Código contable o de un grupo de ellos");
         }
         /// <summary>
-        /// CrearCuenta takes every argument by ref, so each value is copied into its own variable
-        /// first.
+        /// CrearCuenta takes every argument by ref, so each value is passed in its own variable.
         /// </summary>
         private void btCrCuenta_Click(object sender, EventArgs e)
         {
             // Determinar la cuenta y la descripción
             string codigocontable = "4300000988"; // El código de la cuenta a actualizar
             string descripcion = "LUIS MARTIN"; // La descripción que se quiere actualizar
-            int contador = 0;
 
             // Abrir la empresa
 
             this.EmpresaCN.AbrirEmpresa("", "");
 
-            // Actualizar la cuenta y la descripción
-            string Numero_Cuenta = codigocontable;
-            string Descripcion = descripcion;
             string Nivel = "0";
-            bool conSubcuentas = false;
-            // "-1" is passed as the DefinitivaEn value.
-            string DefinitivaEn = "-1";
+            bool esAnalitica = false;
+            // "-1" is passed as the NIF value.
+            string nif = "-1";
 
             // Actualizar la cuenta en la base de datos
-            this.EmpresaCN.CrearCuenta(ref Numero_Cuenta, ref Descripcion, ref Nivel, ref conSubcuentas, ref DefinitivaEn);
+            this.EmpresaCN.CrearCuenta(ref codigocontable, ref descripcion, ref Nivel, ref esAnalitica, ref nif);
 
             // Cerrar la conexión
             this.EmpresaCN.CerrarEmpresa();
@@ -1324,20 +1319,16 @@ namespace Formulario
             try
             {
                 // Parámetros
-                string codigocontable4 = "4300000988"; // El código de la cuenta a actualizar
-                string descripcion4 = "LUIS MARTIN"; // La descripción que se quiere actualizar
-                int contador = 0;
+                string codigocontable = "4300000988"; // El código de la cuenta a actualizar
+                string descripcion = "LUIS MARTIN"; // La descripción que se quiere actualizar
 
                 // Abrir la empresa
                 this.EmpresaCN.AbrirEmpresa("", "");
 
-                // Actualizar la cuenta y la descripción
-                string Numero_Cuenta = codigocontable4;
-                string Descripcion = descripcion4;
                 string Nivel = "0";
 
                 // Crear la cuenta alterna
-                this.EmpresaCN.CrearAlterna(ref Numero_Cuenta, ref Descripcion, ref Nivel);
+                this.EmpresaCN.CrearAlterna(ref codigocontable, ref descripcion, ref Nivel);
 
                 // Cerrar la conexión
                 this.EmpresaCN.CerrarEmpresa();
@@ -1418,9 +1409,9 @@ namespace Formulario
             this.EmpresaCN.AbrirEmpresa("", "");
 
             this.EmpresaCN.AbrirEmpresa("", "");
-            short año1 = 0;
+            short mes = 0;
             // The argument is passed by ref and the year comes back as a string.
-            string año = this.EmpresaCN.año(ref año1);
+            string año = this.EmpresaCN.año(ref mes);
 
             // Cerrar la conexión
             this.EmpresaCN.CerrarEmpresa();
@@ -1491,11 +1482,11 @@ namespace Formulario
             this.EmpresaCN.AbrirEmpresa("", "");
             // Definir la referencia a buscar
             string referenciaBuscar = "1111";
-            bool ES_CIERRE_GRABAPORTA = false; // Cambiar a true si deseas incluir los apuntes de cierre y de traspaso de cuentas
+            bool distinguirMayusculas = false; // Cambia a true si quieres que diferencie mayúsculas y minúsculas
 
             // Llamar a la función BuscarReferencia
 
-            bool encontrado = this.EmpresaCN.BuscarReferencia(ref referenciaBuscar, ref ES_CIERRE_GRABAPORTA);
+            bool encontrado = this.EmpresaCN.BuscarReferencia(ref referenciaBuscar, ref distinguirMayusculas);
 
             // Mostrar el resultado
             MessageBox.Show($"{encontrado}", "Resultado de la búsqueda de Referencia");
