@@ -139,7 +139,7 @@ namespace Formulario
                 string fecha = "01/03/11";
                 string cuenta = "6000000001";
                 string descripcion = "Factura 1111";
-                string cuentaDes = "0001";
+                string cuentaAnalitica = "0001";
                 byte sentido = 1; // 1 = Debe, 2 = Haber
                 double importe = 5200.00;
                 string diario = "1";
@@ -170,16 +170,14 @@ namespace Formulario
                 );
 
                 // Paso 2: Añadir el apunte de analítica
-                string cuentaAnalitica = cuentaDes;
                 // The analytic line must use the same account as the diary line added just above.
                 // The server rejects analytics on an account that has no matching diary line in
                 // the same asiento (see the error text handled in btGbrAsiento_Click).
-                string cuentaContable = cuenta;
                 byte punteoAnalitica = 0;
                 string canalAnalitica = null;
 
                 this.EmpresaCN.AñadirAnalitica(
-                    cuentaContable,
+                    cuenta,
                     cuentaAnalitica,
                     descripcion,
                     sentido,
@@ -230,7 +228,6 @@ namespace Formulario
 
             // ---- Paso 2: Leer un asiento primero
 
-            string fecha = "01/03/11";       // DD/MM/AA
             string numeroAsiento = "000001"; // Número del asiento
 
             // Establecer los valores de fecha y número de asiento
@@ -369,8 +366,6 @@ namespace Formulario
             // Establecer el numero de asiento
             this.EmpresaCN.Número = "000106";
 
-            string numeroAsiento = "000106";
-
             // Leer el asiento
             this.EmpresaCN.LeerAsiento("", "");
 
@@ -409,7 +404,6 @@ namespace Formulario
             string cuenta = "430000000";        // Cuenta contable
             string descripcion = "Factura 1111";        // Descripción del apunte
             byte sentido = 1;                           // Sentido: 1 para Debe, 2 para Haber
-            double importe1 = base_importe;                 // Importe del apunte
             string diario = "1";                        // Diario del apunte
 
 
@@ -425,7 +419,7 @@ namespace Formulario
             this.EmpresaCN.Número = "";
 
             // Añadir el apunte en el diario
-            this.EmpresaCN.AñadirApunte(cuenta, descripcion, sentido, importe1, diario, ref punteo, ref canal, ref referencia, ref notas, ref archivoImagen);
+            this.EmpresaCN.AñadirApunte(cuenta, descripcion, sentido, base_importe, diario, ref punteo, ref canal, ref referencia, ref notas, ref archivoImagen);
 
             //---------------------------------------- Segundo asiento -------------------------------------------
 
@@ -761,9 +755,7 @@ namespace Formulario
             string documento = "000011";
             double importe = 700;
             string cuentaCaja = "5720000001";
-            string grupo = "A_Criterio_de_caja";
             string fechaCobro = "05/04/2024";
-            string cuentaCobro = "4000000005";
             string descripcionMedioCobro = "Transferencia";
 
             // Abrimos la empresa en ContaNet
@@ -838,9 +830,7 @@ namespace Formulario
             string documento = "1111"; // Número de la factura
             double importe = 500; // Importe de la factura
             string cuentaCaja = "572000000012"; // Por ejemplo: "5720000001"
-            string grupo = "A_Criterio_de_caja";
             string fechaCobro = "10/06/24"; // Fecha de cobro en formato dd/mm/yy por ejemplo "14/12/24"
-            string cuentaCobro = "4000000005"; // Por ejemplo: "4000000005"
             string descripcionMedioCobro = "Transferencia"; // Por ejemplo: "Transferencia"
 
             try
@@ -986,7 +976,7 @@ namespace Formulario
                 byte sentido = 1;
                 double importe = 5200.00;
                 string diario = "1";
-                string cuentaDes = "0001"; // Cuenta de analítica
+                string cuentaAnalitica = "0001"; // Cuenta de analítica
 
                 // Parámetros opcionales de AñadirApunte
                 object punteo = (short)0;
@@ -1002,7 +992,7 @@ namespace Formulario
                 string canalAnalitica = null;
 
                 // Añadir la contabilidad analítica
-                this.EmpresaCN.AñadirAnalitica(cuenta, cuentaDes, descripcion, sentido, importe, diario, ref punteoAnalitica, ref canalAnalitica);
+                this.EmpresaCN.AñadirAnalitica(cuenta, cuentaAnalitica, descripcion, sentido, importe, diario, ref punteoAnalitica, ref canalAnalitica);
 
                 // Grabar el asiento
                 this.EmpresaCN.GrabarAsiento();

@@ -62,8 +62,7 @@ namespace Formulario
 
             // This runs even when the e-mail field is empty, so an empty address gets both "-
             // e-mail" in the list and "E-MAIL INVÁLIDO!".
-            string _mailPattern = @"^[A-Za-z0-9](([_\.\-]?[a-zA-Z0-9]+)*)@([A-Za-z0-9]+)(([\.\-]?[a-zA-Z0-9]+)*)\.([A-Za-z]{2,})$";
-            Regex mailPattern = new Regex(_mailPattern);
+            Regex mailPattern = new Regex(@"^[A-Za-z0-9](([_\.\-]?[a-zA-Z0-9]+)*)@([A-Za-z0-9]+)(([\.\-]?[a-zA-Z0-9]+)*)\.([A-Za-z]{2,})$");
 
             if (!mailPattern.IsMatch(Email.Text))
                 modelo += "E-MAIL INVÁLIDO!";
