@@ -726,7 +726,7 @@ namespace Formulario
             string numeroAsiento = "000106"; // Número del asiento, rellenado con ceros
 
             // Establecer el numero de asiento
-            this.EmpresaCN.Número = "000106";
+            this.EmpresaCN.Número = numeroAsiento;
 
             // Leer el asiento
             this.EmpresaCN.LeerAsiento("", "");
